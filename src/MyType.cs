@@ -1,7 +1,7 @@
 using System;
 using Ada_Runtime;
-using numbers_pkg;
-using ada_interpreter_pkg;
+using static numbers_pkg;
+using static ada_interpreter_pkg;
 using interpreter_pkg;
 using Ada_Debug;
 using real_io;
